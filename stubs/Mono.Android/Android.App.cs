@@ -46,10 +46,7 @@ namespace Android.App
 
     public enum DialogFragmentStyle
     {
-        Normal = 0,
-        NoTitle = 1,
-        NoFrame = 2,
-        NoInput = 3
+        Normal = 0
     }
 
     public class DialogFragment
@@ -105,7 +102,7 @@ namespace Android.App
     {
         public Dialog(Context context, int themeResId)
         {
-            Resources.GetStyle(themeResId);
+            Resources.CheckStyle(themeResId);
             this.Window = new Window();
         }
 

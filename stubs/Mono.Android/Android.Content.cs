@@ -62,7 +62,7 @@ namespace Android.Content.Res
             return XDocument.Load(path);
         }
 
-        internal static void GetStyle(int id)
+        internal static void CheckStyle(int id)
         {
             string name = GetResourceEntryName("Style", id);
             if (!Open("values", "styles").Root.Elements("style").Any(style => (string)style.Attribute("name") == name))

@@ -33,27 +33,21 @@ namespace Android.Graphics
 
     public enum TypefaceStyle
     {
-        Normal = 0,
-        Bold = 1,
-        Italic = 2,
-        BoldItalic = 3
+        Normal = 0
     }
 
     public class Typeface
     {
-        Typeface(string familyName, TypefaceStyle style)
+        Typeface(string familyName)
         {
             this.SystemFontFamilyName = familyName;
-            this.Style = style;
         }
 
         public string SystemFontFamilyName { get; private set; }
 
-        public TypefaceStyle Style { get; private set; }
-
         public static Typeface Create(string familyName, TypefaceStyle style)
         {
-            return new Typeface(familyName, style);
+            return new Typeface(familyName);
         }
     }
 }
