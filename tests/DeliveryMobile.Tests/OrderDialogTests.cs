@@ -86,6 +86,17 @@ namespace DeliveryMobile.Tests
         }
 
         [Fact]
+        public void DialogsOpenWithoutCancelText()
+        {
+            PopupOrderDateDialog dateDialog = new PopupOrderDateDialog(dateTime: Opened);
+            dateDialog.Show(new Activity());
+            Assert.True(dateDialog.Dialog.IsShowing);
+            PopupOrderTimeDialog timeDialog = new PopupOrderTimeDialog(dateTime: Opened);
+            timeDialog.Show(new Activity());
+            Assert.True(timeDialog.Dialog.IsShowing);
+        }
+
+        [Fact]
         public void TimeOpensOnRoundedTimeIn24HourMode()
         {
             PopupOrderTimeDialog dialog = new PopupOrderTimeDialog("Отмена", "Очистить", Opened);

@@ -64,7 +64,7 @@ namespace DeliveryMobile
             Button clearButton = rootView.FindViewById<Button>(Resource.Id.clearButton);
             clearButton.SetVisible(UtilShared.IsNotNull(this.clearText) && OnClear != null);
             Util.SetTextFont(new TextView[] { okButton, cancelButton, clearButton });
-            cancelButton.Text = cancelText.ToUpper();
+            cancelButton.Text = cancelText?.ToUpper();
             clearButton.Text = clearText?.ToUpper();
             pickDate.DateTime = dateTime;
             DateTime epoch = new DateTime(1970,1,1);

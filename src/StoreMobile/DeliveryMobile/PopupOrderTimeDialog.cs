@@ -52,7 +52,7 @@ namespace DeliveryMobile
             clearButton.SetVisible(UtilShared.IsNotNull(this.clearText) && OnClear != null);
             pickTime.SetIs24HourView(Java.Lang.Boolean.True);
             Util.SetTextFont(new TextView[] { okButton, cancelButton, clearButton });
-            cancelButton.Text = cancelText.ToUpper();
+            cancelButton.Text = cancelText?.ToUpper();
             clearButton.Text = clearText?.ToUpper();
             DateTime dateTimeTmp = UtilShared.RoundTo5Minute(dateTime);
             pickTime.CurrentHour = new Java.Lang.Integer(dateTimeTmp.Hour);
